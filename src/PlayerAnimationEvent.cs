@@ -1,0 +1,18 @@
+using Unity.VisualScripting;
+using UnityEngine;
+
+/// <summary>
+/// Both Unity callbacks are empty, so this component adds no behaviour yet.
+/// </summary>
+public class PlayerAnimationEvent : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+    }
+}
