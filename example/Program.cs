@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The start: loads the launch scene, builds each job's scene objects, plays the devices, runs
+/// frames and prints what happened.
+/// </summary>
+public static class Program
+{
+    public static void Main()
+    {
+        Debug.Quiet = true;
+        Start();
+        DebugBar();
+        RoadSide();
+        SpriteMaterials();
+        CreatorPanel();
+        Console.WriteLine("done");
+    }
+
+    private static void Start()
+    {
+        var root = Scene.Launch();
+        Host.Frame();
+        Console.WriteLine($"[start] GameEntry: Base={GameMain.GameEntry.Base?.name}, Event={GameMain.GameEntry.Event?.name}, Debugger={GameMain.GameEntry.Debugger?.name}");
+    }
+
+    private static void DebugBar()
+    {
+        Scene.Launch();
+        new GameObject("DebugBar", typeof(OpenDebugBar));
+        Host.Frame();
+        Host.PressKey(KeyCode.B);
+        Host.Run(0.5f);
+        Console.WriteLine($"[OpenDebugBar] B held for half a second: debugger window open = {GameMain.GameEntry.Debugger.ActiveWindow}");
+        Host.ReleaseKey(KeyCode.B);
+        Host.Frame();
+        Host.PressKey(KeyCode.B);
+        Host.Frame();
+        Console.WriteLine($"[OpenDebugBar] B pressed again: debugger window open = {GameMain.GameEntry.Debugger.ActiveWindow}");
+    }
+
+    private static void RoadSide()
+    {
+        Scene.Launch();
+        var go = new GameObject("RoadSide");
+        go.SetActive(false);
+        var rabbis = Enumerable.Range(0, 4).Select(i => Scene.Child(go, "Rabbi" + i)).ToList();
+        Scene.Set(go.AddComponent<RoadSideThing>(), "allRabbis", rabbis);
+        for (int i = 0; i < 3; i++)
+        {
+            go.SetActive(true);
+            Console.WriteLine($"[RoadSideThing] enabled: active = {string.Join(", ", rabbis.Where(r => r.activeSelf).Select(r => r.name))}");
+            go.SetActive(false);
+        }
+    }
+
+    private static void SpriteMaterials()
+    {
+        Scene.Launch();
+        var go = new GameObject("Sprites");
+        go.SetActive(false);
+        var own = new Material("Own");
+        var shown = Scene.Child(go, "Shown", typeof(SpriteRenderer)).GetComponent<SpriteRenderer>();
+        var hiddenChild = Scene.Child(go, "Hidden", typeof(SpriteRenderer));
+        hiddenChild.SetActive(false);
+        var hidden = hiddenChild.GetComponent<SpriteRenderer>();
+        shown.material = hidden.material = own;
+        Scene.Set(go.AddComponent<AutoSetMat>(), "targetMat", new Material("Target"));
+        go.SetActive(true);
+        Host.Frame();
+        Console.WriteLine($"[AutoSetMat] active child: {shown.material.name}, inactive child: {hidden.material.name}");
+    }
+
+    private static void CreatorPanel()
+    {
+        Scene.Launch();
+        var go = new GameObject("Panel");
+        go.SetActive(false);
+        var button = Scene.Child(go, "Button", typeof(Button)).GetComponent<Button>();
+        Scene.Set(go.AddComponent<PelbevexSanLianPanel>(), "button", button);
+        go.SetActive(true);
+        Host.Frame();
+        button.onClick.Invoke();
+        button.onClick.Invoke();
+        Console.WriteLine($"[PelbevexSanLianPanel] two clicks opened: {string.Join(", ", Application.OpenedURLs)}");
+    }
+}
