@@ -40,6 +40,7 @@ namespace UnityEngine
 namespace UnityEngine.Scripting
 {
     /// <summary>Keeps a member through code stripping; nothing to do here.</summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public class PreserveAttribute : Attribute
     {
     }

@@ -8,3 +8,57 @@ namespace UnityEngine.Rendering
         On
     }
 }
+
+namespace UnityEngine.U2D
+{
+    public class SpriteAtlas : Object
+    {
+    }
+}
+
+namespace UnityEngine.Profiling
+{
+    public static class Profiler
+    {
+    }
+}
+
+namespace UnityEngine.Playables
+{
+    public class PlayableDirector : Behaviour
+    {
+    }
+}
+
+namespace UnityEngine.Assertions
+{
+    public static class Assert
+    {
+    }
+}
+
+namespace UnityEngine.Networking.PlayerConnection
+{
+    public class PlayerConnection : ScriptableObject
+    {
+    }
+}
+
+namespace UnityEngine.UIElements
+{
+    public class PanelRaycaster : EventSystems.BaseRaycaster
+    {
+    }
+
+    public class PanelEventHandler : EventSystems.UIBehaviour
+    {
+    }
+}
+
+namespace Unity.Mathematics
+{
+    public struct float3
+    {
+        public float x, y, z;
+    }
+}

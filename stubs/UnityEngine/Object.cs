@@ -199,3 +199,10 @@ namespace UnityEngine
         public void CancelInvoke() => Host.CancelInvoke(this);
     }
 }
+
+namespace UnityEngine
+{
+    public class ScriptableObject : Object
+    {
+    }
+}

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// generated.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method carries its own Preserve so its body, and with it the references below,
