@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using AmazingAssets.CurvedWorld;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 
 /// <summary>
@@ -18,6 +20,8 @@ public static class Program
         RoadSide();
         SpriteMaterials();
         CreatorPanel();
+        CurvingRoad();
+        TouchCamera();
         Console.WriteLine("done");
     }
 
@@ -87,5 +91,43 @@ public static class Program
         button.onClick.Invoke();
         button.onClick.Invoke();
         Console.WriteLine($"[PelbevexSanLianPanel] two clicks opened: {string.Join(", ", Application.OpenedURLs)}");
+    }
+
+    private static void CurvingRoad()
+    {
+        Scene.Launch();
+        Host.Frame();
+        var world = new GameObject("CurvedWorld");
+        world.SetActive(false);
+        var controller = world.AddComponent<CurvedWorldController>();
+        world.AddComponent<RandomCurveWorld>();
+        world.SetActive(true);
+        for (int second = 0; second <= 40; second += 5)
+        {
+            Console.WriteLine($"[RandomCurveWorld] {second,2}s: horizontal bend {controller.bendHorizontalSize,6:F2}, vertical bend {controller.bendVerticalSize,6:F2}");
+            Host.Run(5f, 0.05f);
+        }
+        var bare = new GameObject("NoController");
+        bare.AddComponent<RandomCurveWorld>();
+        Console.WriteLine($"[RandomCurveWorld] without a controller: {Debug.Logs.Last()}");
+    }
+
+    private static void TouchCamera()
+    {
+        Scene.Launch();
+        var go = new GameObject("CameraInput");
+        go.SetActive(false);
+        var provider = go.AddComponent<TouchCmInputProvider>();
+        var touch = new InputAction("Touch", InputActionType.Value, "<Touchscreen>/primaryTouch/delta");
+        Scene.Set(provider, "touchControl", InputActionReference.Create(touch));
+        go.SetActive(true);
+        Host.Frame();
+        Host.SetValue("<Touchscreen>/primaryTouch/delta", new Vector2(3, -2));
+        Console.WriteLine($"[TouchCmInputProvider] no touch: ({provider.GetAxisValue(0)}, {provider.GetAxisValue(1)})");
+        Host.Press("<Touchscreen>/primaryTouch/press");
+        Host.SetValue("<Touchscreen>/primaryTouch/position", new Vector2(1500, 500));
+        Console.WriteLine($"[TouchCmInputProvider] touch on the right half: ({provider.GetAxisValue(0)}, {provider.GetAxisValue(1)})");
+        Host.SetValue("<Touchscreen>/primaryTouch/position", new Vector2(300, 500));
+        Console.WriteLine($"[TouchCmInputProvider] touch on the left half: ({provider.GetAxisValue(0)}, {provider.GetAxisValue(1)})");
     }
 }

@@ -15,6 +15,7 @@ namespace UnityEngine
         private static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
         private static readonly HashSet<string> s_Held = new HashSet<string>();
         private static readonly HashSet<string> s_Down = new HashSet<string>();
+        private static readonly Dictionary<string, Vector2> s_Values = new Dictionary<string, Vector2>();
 
         /// <summary>Runs once a frame, after the devices are read and before Start and Update.</summary>
         internal static event Action EarlyUpdate;
@@ -33,6 +34,7 @@ namespace UnityEngine
             s_Invokes.Clear();
             s_Held.Clear();
             s_Down.Clear();
+            s_Values.Clear();
             Time.time = 0f;
             Time.timeScale = 1f;
             Time.deltaTime = 0f;
@@ -91,6 +93,11 @@ namespace UnityEngine
         }
 
         public static void Release(string control) => s_Held.Remove(control);
+
+        /// <summary>Sets an analog control, such as "<Touchscreen>/primaryTouch/position".</summary>
+        public static void SetValue(string control, Vector2 value) => s_Values[control] = value;
+
+        internal static Vector2 GetValue(string control) => s_Values.TryGetValue(control, out var v) ? v : Vector2.zero;
         public static void PressKey(KeyCode key) => Press(KeyPath(key));
         public static void ReleaseKey(KeyCode key) => Release(KeyPath(key));
         internal static bool IsHeld(string control) => s_Held.Contains(control);
