@@ -22,6 +22,7 @@ public static class Program
         CreatorPanel();
         CurvingRoad();
         TouchCamera();
+        Level.Run();
         Console.WriteLine("done");
     }
 

@@ -58,20 +58,6 @@ namespace GameFramework.Entity
     }
 }
 
-namespace GameFramework.Procedure
-{
-    public interface IProcedureManager
-    {
-    }
-}
-
-namespace GameFramework.DataTable
-{
-    public interface IDataTableManager
-    {
-    }
-}
-
 namespace GameFramework.ObjectPool
 {
     public interface IObjectPoolManager

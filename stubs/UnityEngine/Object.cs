@@ -49,9 +49,10 @@ namespace UnityEngine
 
         public static void Destroy(Object obj, float t) => Host.Destroy(obj, t);
 
-        public static T FindObjectOfType<T>() where T : Object =>
-            Host.AllObjects().Where(go => go.activeInHierarchy)
-                .SelectMany(go => go.components).OfType<T>().FirstOrDefault();
+        public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
+
+        public static T[] FindObjectsOfType<T>() where T : Object =>
+            Host.AllObjects().Where(go => go.activeInHierarchy).SelectMany(go => go.components).OfType<T>().ToArray();
     }
 
     public sealed class GameObject : Object

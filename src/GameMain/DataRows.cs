@@ -1,0 +1,87 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityGameFramework.Runtime;
+
+namespace GameMain
+{
+    /// <summary>An entity type and its asset.</summary>
+    public class DREntity : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public string AssetName { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            AssetName = columns[1];
+            return true;
+        }
+    }
+
+    /// <summary>A battle unit type: hit points, whether it is a zombie, and its weapons ("-" for none).</summary>
+    public class DRBattleUnit : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public int HP { get; private set; }
+        public bool IsZombie { get; private set; }
+        public int[] WeaponIds { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            HP = int.Parse(columns[1]);
+            IsZombie = bool.Parse(columns[2]);
+            WeaponIds = columns[3] == "-" ? new int[0] : columns[3].Split(',').Select(int.Parse).ToArray();
+            return true;
+        }
+    }
+
+    /// <summary>A weapon type: its bullet, damage, pace, sounds, effect and where it shoots from.</summary>
+    public class DRWeapon : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public int BulletId { get; private set; }
+        public int Attack { get; private set; }
+        public float AttackInterval { get; private set; }
+        public float BulletSpeed { get; private set; }
+        public int ShootSoundId { get; private set; }
+        public int ShootEffectId { get; private set; }
+        public string ShootPointPath { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            BulletId = int.Parse(columns[1]);
+            Attack = int.Parse(columns[2]);
+            AttackInterval = float.Parse(columns[3], CultureInfo.InvariantCulture);
+            BulletSpeed = float.Parse(columns[4], CultureInfo.InvariantCulture);
+            ShootSoundId = int.Parse(columns[5]);
+            ShootEffectId = int.Parse(columns[6]);
+            ShootPointPath = columns[7];
+            return true;
+        }
+    }
+
+    /// <summary>A sound and its asset.</summary>
+    public class DRSound : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public string AssetName { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            AssetName = columns[1];
+            return true;
+        }
+    }
+}
