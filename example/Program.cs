@@ -23,6 +23,7 @@ public static class Program
         CurvingRoad();
         TouchCamera();
         Level.Run();
+        Combat.Run();
         Console.WriteLine("done");
     }
 

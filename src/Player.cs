@@ -287,7 +287,7 @@ public class Player : BattleUnit
                 }
 
                 float distance = 300;
-                Ray ray = new Ray(mainCam.transform.position, mainCam.transform.forward);
+                Ray ray = new Ray(MainCam.transform.position, MainCam.transform.forward);
                 var carLayer = LayerMask.NameToLayer("Car");
                 var pounceTriggerLayer = LayerMask.NameToLayer("PounceTrigger");
                 var bulletLayer = LayerMask.NameToLayer("Bullet");
@@ -310,7 +310,7 @@ public class Player : BattleUnit
                     // A miss still reports a shot 100 units ahead of the camera, so ammo is spent
                     // either way.
                     weapon.HandleAnimEvent("Shoot", 1,
-                        new ShotData(mainCam.transform.TransformPoint(0, 0, 100f), null, null));
+                        new ShotData(MainCam.transform.TransformPoint(0, 0, 100f), null, null));
                 }
             }
         }

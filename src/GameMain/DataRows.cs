@@ -84,4 +84,24 @@ namespace GameMain
             return true;
         }
     }
+
+    /// <summary>The effect a weapon's bullet leaves on a physic material.</summary>
+    public class DRBulletImpact : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public int WeaponId { get; private set; }
+        public string PhysicMaterial { get; private set; }
+        public int EffectId { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            WeaponId = int.Parse(columns[1]);
+            PhysicMaterial = columns[2];
+            EffectId = int.Parse(columns[3]);
+            return true;
+        }
+    }
 }

@@ -43,6 +43,25 @@ namespace GameMain
             entityComponent.ShowEntity(typeof(Effect), "Effect", data);
         }
 
+        public static void ShowBullet(this EntityComponent entityComponent, BulletData data)
+        {
+            entityComponent.ShowEntity(typeof(Bullet), "Bullet", data);
+        }
+
+        /// <summary>The impact effect the weapon leaves on a physic material, or on "Default" for one it has none for.</summary>
+        public static void ShowBulletImpactEffect(this EntityComponent entityComponent, int weaponTypeId, string physicMaterialName, Vector3 position, Quaternion rotation)
+        {
+            DRBulletImpact[] rows = GameEntry.DataTable.GetDataTable<DRBulletImpact>().GetAllDataRows();
+            DRBulletImpact row = Array.Find(rows, r => r.WeaponId == weaponTypeId && r.PhysicMaterial == physicMaterialName)
+                                 ?? Array.Find(rows, r => r.WeaponId == weaponTypeId && r.PhysicMaterial == "Default");
+            if (row == null)
+            {
+                return;
+            }
+
+            entityComponent.ShowEffect(new EffectData(entityComponent.GenerateSerialId(), row.EffectId) { Position = position, Rotation = rotation });
+        }
+
         public static void ShowSpeedLine(this EntityComponent entityComponent, Vector3 position, Quaternion rotation)
         {
             entityComponent.ShowEntity(typeof(SpeedLine), "Effect",

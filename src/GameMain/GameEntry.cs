@@ -31,6 +31,7 @@ namespace GameMain
             DataTable.LoadDataTable<DRBattleUnit>("DataTables/BattleUnit.txt");
             DataTable.LoadDataTable<DRWeapon>("DataTables/Weapon.txt");
             DataTable.LoadDataTable<DRSound>("DataTables/Sound.txt");
+            DataTable.LoadDataTable<DRBulletImpact>("DataTables/BulletImpact.txt");
             Procedure.Initialize(new ProcedureLevel());
             Procedure.StartProcedure<ProcedureLevel>();
         }

@@ -57,10 +57,3 @@ namespace GameFramework.Entity
     {
     }
 }
-
-namespace GameFramework.ObjectPool
-{
-    public interface IObjectPoolManager
-    {
-    }
-}

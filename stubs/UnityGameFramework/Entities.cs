@@ -15,6 +15,7 @@ namespace UnityGameFramework.Runtime
         public int Id { get; private set; }
         public string EntityAssetName { get; private set; }
         public EntityLogic Logic { get; private set; }
+        internal Transform groupRoot;
         internal Entity parent;
         internal readonly List<Entity> children = new List<Entity>();
 
@@ -71,7 +72,7 @@ namespace UnityGameFramework.Runtime
 
         protected internal virtual void OnDetachFrom(EntityLogic parentEntity, object userData)
         {
-            CachedTransform.SetParent(null);
+            CachedTransform.SetParent(Entity.groupRoot);
         }
     }
 
@@ -108,8 +109,17 @@ namespace UnityGameFramework.Runtime
         public void ShowEntity(int entityId, Type entityLogicType, string entityAssetName, string entityGroupName, int priority, object userData)
         {
             if (m_Entities.ContainsKey(entityId)) throw new InvalidOperationException("Entity " + entityId + " is shown already.");
+            // As in the framework, each entity stands under its group's object.
+            var group = transform.Find("Entity Group - " + entityGroupName);
+            if (group == null)
+            {
+                group = new GameObject("Entity Group - " + entityGroupName).transform;
+                group.SetParent(transform, false);
+            }
             var go = Prefabs.Instantiate(entityAssetName);
+            go.transform.SetParent(group, false);
             var entity = go.AddComponent<Entity>();
+            entity.groupRoot = group;
             m_Entities[entityId] = entity;
             entity.OnInit(entityId, entityAssetName, entityLogicType, userData);
             entity.Logic.OnShow(userData);
