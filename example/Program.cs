@@ -24,6 +24,7 @@ public static class Program
         TouchCamera();
         Level.Run();
         Combat.Run();
+        Road.Run();
         Console.WriteLine("done");
     }
 

@@ -6,7 +6,7 @@ using GameEntry = GameMain.GameEntry;
 
 /// <summary>
 /// Data of a fighting unit: its camp, and from its DRBattleUnit row its hit points, whether it is a
-/// zombie and the weapons it carries.
+/// zombie, its AI settings and the weapons it carries.
 /// </summary>
 public class BattleUnitData : EntityData
 {
@@ -19,6 +19,7 @@ public class BattleUnitData : EntityData
         DRBattleUnit row = GameEntry.DataTable.GetDataTable<DRBattleUnit>().GetDataRow(typeId);
         MaxHP = HP = row.HP;
         IsZombie = row.IsZombie;
+        AIData = new AIData(row.AIRadius, row.AttackDistance);
         for (int i = 0; i < row.WeaponIds.Length; i++)
         {
             AttachWeaponData(new WeaponData(GameEntry.Entity.GenerateSerialId(), row.WeaponIds[i], entityId, camp, i));
@@ -29,6 +30,7 @@ public class BattleUnitData : EntityData
     public int HP { get; set; }
     public int MaxHP { get; private set; }
     public bool IsZombie { get; private set; }
+    public AIData AIData { get; private set; }
 
     /// <summary>When false, the shown unit keeps its asset's scale.</summary>
     public bool ResetScale { get; set; } = true;

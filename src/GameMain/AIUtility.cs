@@ -45,5 +45,38 @@ namespace GameMain
 
             return units;
         }
+    
+        /// <summary>The nearest of FindBattleUnits; null when there is none.</summary>
+        public static TargetableObject FindBattleUnit(BattleUnit self, RelationType relation, Vector3 position, float radius)
+        {
+            TargetableObject nearest = null;
+            foreach (var unit in FindBattleUnits(self, relation, position, radius))
+            {
+                if (nearest == null || Vector3.Distance(unit.CachedTransform.position, position) <
+                    Vector3.Distance(nearest.CachedTransform.position, position))
+                {
+                    nearest = unit;
+                }
+            }
+
+            return nearest;
+        }
+
+        /// <summary>
+        /// Deals hp to the neutral and hostile units within radius of position; with isHit the
+        /// exploding unit takes the blast too.
+        /// </summary>
+        public static void Explosion(BattleUnit other, Vector3 position, float radius, int hp, bool isHit)
+        {
+            foreach (var unit in FindBattleUnits(other, RelationType.Neutral | RelationType.Hostile, position, radius))
+            {
+                unit.ApplyDamage(other, hp);
+            }
+
+            if (isHit)
+            {
+                other.ApplyDamage(other, hp);
+            }
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace GameMain
         }
     }
 
-    /// <summary>A battle unit type: hit points, whether it is a zombie, and its weapons ("-" for none).</summary>
+    /// <summary>A battle unit type: hit points, whether it is a zombie, its weapons ("-" for none) and AI settings.</summary>
     public class DRBattleUnit : DataRowBase
     {
         private int m_Id;
@@ -29,6 +29,8 @@ namespace GameMain
         public int HP { get; private set; }
         public bool IsZombie { get; private set; }
         public int[] WeaponIds { get; private set; }
+        public float AIRadius { get; private set; }
+        public float AttackDistance { get; private set; }
 
         public override bool ParseDataRow(string dataRowString, object userData)
         {
@@ -37,6 +39,8 @@ namespace GameMain
             HP = int.Parse(columns[1]);
             IsZombie = bool.Parse(columns[2]);
             WeaponIds = columns[3] == "-" ? new int[0] : columns[3].Split(',').Select(int.Parse).ToArray();
+            AIRadius = float.Parse(columns[4], CultureInfo.InvariantCulture);
+            AttackDistance = float.Parse(columns[5], CultureInfo.InvariantCulture);
             return true;
         }
     }
@@ -101,6 +105,24 @@ namespace GameMain
             WeaponId = int.Parse(columns[1]);
             PhysicMaterial = columns[2];
             EffectId = int.Parse(columns[3]);
+            return true;
+        }
+    }
+
+    /// <summary>Where an obstacle type stands on the road ("All", "Side", or anything else for the centre) and how wide it is.</summary>
+    public class DRObstacle : DataRowBase
+    {
+        private int m_Id;
+        public override int Id => m_Id;
+        public string RoadPos { get; private set; }
+        public float Width { get; private set; }
+
+        public override bool ParseDataRow(string dataRowString, object userData)
+        {
+            string[] columns = dataRowString.Split('\t');
+            m_Id = int.Parse(columns[0]);
+            RoadPos = columns[1];
+            Width = float.Parse(columns[2], CultureInfo.InvariantCulture);
             return true;
         }
     }

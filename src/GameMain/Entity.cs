@@ -16,6 +16,12 @@ namespace GameMain
 
         public Animator CachedAnimator { get; private set; }
 
+        /// <summary>The battle unit's AI settings; null for an entity that is no battle unit.</summary>
+        public AIData GetAIData()
+        {
+            return (m_EntityData as BattleUnitData)?.AIData;
+        }
+
         protected override void OnInit(object userData)
         {
             base.OnInit(userData);

@@ -78,11 +78,6 @@ namespace GameMain
             entityComponent.HideEntity(entity.Entity);
         }
 
-        public static void AttachEntity(this EntityComponent entityComponent, Entity entity, int parentId)
-        {
-            entityComponent.AttachEntity(entity.Entity, parentId);
-        }
-
         private static void ShowEntity(this EntityComponent entityComponent, Type logicType, string entityGroup, EntityData data)
         {
             DREntity row = GameEntry.DataTable.GetDataTable<DREntity>().GetDataRow(data.TypeId);

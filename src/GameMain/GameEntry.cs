@@ -32,6 +32,7 @@ namespace GameMain
             DataTable.LoadDataTable<DRWeapon>("DataTables/Weapon.txt");
             DataTable.LoadDataTable<DRSound>("DataTables/Sound.txt");
             DataTable.LoadDataTable<DRBulletImpact>("DataTables/BulletImpact.txt");
+            DataTable.LoadDataTable<DRObstacle>("DataTables/Obstacle.txt");
             Procedure.Initialize(new ProcedureLevel());
             Procedure.StartProcedure<ProcedureLevel>();
         }

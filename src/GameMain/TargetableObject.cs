@@ -13,6 +13,12 @@ namespace GameMain
             get { return Data.HP <= 0; }
         }
 
+        /// <summary>Shown and alive, so worth aiming at.</summary>
+        public bool IsValid()
+        {
+            return this != null && Available && !IsDead;
+        }
+
         public virtual void ApplyDamage(BattleUnit attacker, int damageHP)
         {
             if (IsDead)

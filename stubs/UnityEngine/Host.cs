@@ -25,7 +25,7 @@ namespace UnityEngine
 
         public static int FrameCount { get; private set; }
 
-        /// <summary>Ends every object of the last scene and starts a new, empty one at time 0.</summary>
+        /// <summary>Ends every object of the last scene and starts a new, empty one at time 0, with the random numbers from their start.</summary>
         public static void Reset()
         {
             foreach (var go in s_Objects.ToArray()) DestroyNow(go);
@@ -35,6 +35,7 @@ namespace UnityEngine
             s_Held.Clear();
             s_Down.Clear();
             s_Values.Clear();
+            Random.InitState(1);
             Time.time = 0f;
             Time.timeScale = 1f;
             Time.deltaTime = 0f;

@@ -62,3 +62,13 @@ namespace Unity.Mathematics
         public float x, y, z;
     }
 }
+
+namespace UnityEngine.Serialization
+{
+    [System.AttributeUsage(System.AttributeTargets.Field, AllowMultiple = true)]
+    public class FormerlySerializedAsAttribute : System.Attribute
+    {
+        public FormerlySerializedAsAttribute(string oldName) => this.oldName = oldName;
+        public string oldName { get; }
+    }
+}

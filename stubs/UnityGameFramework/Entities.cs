@@ -144,6 +144,9 @@ namespace UnityGameFramework.Runtime
         public void AttachEntity(int childEntityId, int parentEntityId, Transform parentTransform = null, object userData = null) =>
             AttachEntity(GetEntity(childEntityId), parentEntityId, parentTransform, userData);
 
+        public void AttachEntity(EntityLogic childEntity, int parentEntityId, Transform parentTransform = null, object userData = null) =>
+            AttachEntity(childEntity.Entity, parentEntityId, parentTransform, userData);
+
         /// <summary>Parents the child's transform (to the parent's root unless one is named) and tells both.</summary>
         public void AttachEntity(Entity childEntity, int parentEntityId, Transform parentTransform = null, object userData = null)
         {
