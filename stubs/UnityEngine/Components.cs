@@ -35,8 +35,6 @@ namespace UnityEngine
             m_Parameters[id] = true;
             triggers.Add(s_Names[id]);
         }
-
-        public void ResetTrigger(string name) => m_Parameters[StringToHash(name)] = false;
     }
 
     public class AudioSource : Behaviour

@@ -308,7 +308,6 @@ namespace UnityEngine
     public static class Input
     {
         public static bool GetKeyDown(KeyCode key) => Host.WentDown(Host.KeyPath(key));
-        public static bool GetKey(KeyCode key) => Host.IsHeld(Host.KeyPath(key));
     }
 
     public enum CursorLockMode
@@ -321,7 +320,6 @@ namespace UnityEngine
     public static class Cursor
     {
         public static CursorLockMode lockState { get; set; }
-        public static bool visible { get; set; } = true;
     }
 
     public static class Screen

@@ -142,7 +142,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
         public Component GetComponent(Type type) => gameObject.GetComponent(type);
-        public bool TryGetComponent<T>(out T component) => (component = GetComponent<T>()) != null;
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
         public Component GetComponentInChildren(Type type) => GetComponentsInChildren(type).FirstOrDefault();
 

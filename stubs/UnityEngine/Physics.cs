@@ -27,9 +27,6 @@ namespace UnityEngine
         public Vector3 max => center + extents;
         public void Expand(float amount) => extents += Vector3.one * (amount * 0.5f);
 
-        public bool Contains(Vector3 p) =>
-            p.x >= min.x && p.x <= max.x && p.y >= min.y && p.y <= max.y && p.z >= min.z && p.z <= max.z;
-
         /// <summary>Slab test: the distance along the ray where it enters the box, if it does.</summary>
         public bool IntersectRay(Ray ray, out float distance)
         {
@@ -103,9 +100,6 @@ namespace UnityEngine
 
         public static int NameToLayer(string layerName) => Names.IndexOf(layerName);
         public static string LayerToName(int layer) => layer >= 0 && layer < Names.Count ? Names[layer] : "";
-
-        public static int GetMask(params string[] layerNames) =>
-            layerNames.Select(NameToLayer).Where(l => l >= 0).Aggregate(0, (mask, l) => mask | (1 << l));
     }
 
     public enum RigidbodyConstraints
@@ -136,7 +130,6 @@ namespace UnityEngine
         public float drag { get; set; }
         public bool useGravity { get; set; } = true;
         public bool isKinematic { get; set; }
-        public Vector3 velocity { get; set; }
         public RigidbodyConstraints constraints { get; set; }
         public CollisionDetectionMode collisionDetectionMode { get; set; }
     }
@@ -151,7 +144,6 @@ namespace UnityEngine
         private PhysicMaterial m_Instance;
 
         public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
         public PhysicMaterial sharedMaterial { get; set; }
 
         /// <summary>As in Unity, reading material gives the collider its own copy, named "… (Instance)".</summary>

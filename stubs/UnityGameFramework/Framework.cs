@@ -208,8 +208,6 @@ namespace UnityGameFramework.Runtime
             return uiForm.SerialId;
         }
 
-        public UIForm GetUIForm(int serialId) => m_Forms.TryGetValue(serialId, out var form) ? form : null;
-
         public void CloseUIForm(int serialId)
         {
             if (!m_Forms.Remove(serialId, out var uiForm)) return;

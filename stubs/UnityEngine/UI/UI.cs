@@ -15,7 +15,6 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => m_Listeners.Add(call);
         public void RemoveListener(UnityAction call) => m_Listeners.Remove(call);
-        public void RemoveAllListeners() => m_Listeners.Clear();
 
         public void Invoke()
         {
@@ -43,9 +42,10 @@ namespace UnityEngine.Events
 
 namespace UnityEngine.UI
 {
+
+
     public class Graphic : MonoBehaviour
     {
-        public Color color { get; set; } = Color.white;
     }
 
     public class Text : Graphic
@@ -55,7 +55,6 @@ namespace UnityEngine.UI
 
     public class Selectable : MonoBehaviour
     {
-        public bool interactable { get; set; } = true;
     }
 
     public class Button : Selectable
