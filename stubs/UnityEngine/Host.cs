@@ -156,14 +156,26 @@ namespace UnityEngine
                 behaviour.awoken = true;
                 Send(behaviour, "Awake");
             }
-            if (behaviour.enabled && behaviour.gameObject.activeInHierarchy && !behaviour.destroyed) Send(behaviour, "OnEnable");
+            if (behaviour.enabled && behaviour.gameObject.activeInHierarchy && !behaviour.destroyed && !behaviour.live)
+            {
+                behaviour.live = true;
+                Send(behaviour, "OnEnable");
+            }
+        }
+
+        /// <summary>OnDisable, for a behaviour that had OnEnable.</summary>
+        private static void Disable(MonoBehaviour behaviour)
+        {
+            if (!behaviour.live) return;
+            behaviour.live = false;
+            Send(behaviour, "OnDisable");
         }
 
         internal static void EnabledChanged(Behaviour behaviour, bool enabled)
         {
             if (!(behaviour is MonoBehaviour mono) || !behaviour.gameObject.activeInHierarchy) return;
             if (enabled) Wake(mono);
-            else Send(mono, "OnDisable");
+            else Disable(mono);
         }
 
         internal static void ActiveChanged(GameObject go, bool active)
@@ -172,7 +184,7 @@ namespace UnityEngine
             {
                 if (behaviour.gameObject.activeInHierarchy != active) continue;
                 if (active) Wake(behaviour);
-                else if (behaviour.enabled) Send(behaviour, "OnDisable");
+                else Disable(behaviour);
             }
         }
 
@@ -201,7 +213,7 @@ namespace UnityEngine
             {
                 if (component is MonoBehaviour behaviour)
                 {
-                    if (behaviour.isActiveAndEnabled) Send(behaviour, "OnDisable");
+                    Disable(behaviour);
                     if (behaviour.awoken) Send(behaviour, "OnDestroy");
                     CancelInvoke(behaviour);
                 }
@@ -238,7 +250,7 @@ namespace UnityEngine
                     if (value is Object o && map.TryGetValue(o, out var mapped)) value = mapped;
                     field.SetValue(pair.Value, value);
                 }
-                if (pair.Value is MonoBehaviour fresh) fresh.awoken = fresh.started = false;
+                if (pair.Value is MonoBehaviour fresh) fresh.awoken = fresh.started = fresh.live = false;
             }
             foreach (var behaviour in copy.GetComponentsInChildren<MonoBehaviour>().ToList()) Wake(behaviour);
             return copy;

@@ -193,7 +193,7 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        internal bool awoken, started;
+        internal bool awoken, started, live;
 
         public void Invoke(string methodName, float time) => Host.Schedule(this, methodName, time);
 
