@@ -51,6 +51,10 @@ public class CombatTests
         Assert.False(gun.Available);
         Assert.NotSame(gun, player.GetWeaponByIndex(0));
         Assert.Equal(30004, player.GetWeaponByIndex(0).EntityData.TypeId);
+        // Each muzzle effect hides itself when its time is up.
+        Assert.Equal(62, Count<Effect>());
+        Host.Run(2.1f);
+        Assert.Equal(0, Count<Effect>());
     }
 
     [Fact]
@@ -114,6 +118,30 @@ public class CombatTests
         player.GetWeaponByIndex(0).HandleAnimEvent("Skill0", 0, null);
         var offsets = Object.FindObjectsOfType<Bullet>().Skip(1).Select(b => shootPoint.InverseTransformPoint(b.EntityData.Position).x).ToArray();
         Assert.Equal(Enumerable.Range(-4, 9).Select(i => i * 0.6f), offsets, new FloatComparer());
+    }
+
+    [Fact]
+    public void BulletsHitTheFirstUnitOfAnotherCampAndHideWhenTheirTimeIsUp()
+    {
+        var player = Combat.Start(0f).Player;
+        player.ChangeWeapon(30001);
+        Host.Frame();
+        var shootPoint = player.GetWeaponByIndex(0).transform.Find("ShootPoint");
+        var friend = Combat.ShowUnit(20002, CampType.Player, shootPoint.position + shootPoint.forward * 5);
+        var zombie = Combat.ShowUnit(20001, CampType.Enemy, shootPoint.position + shootPoint.forward * 10);
+        player.GetWeaponByIndex(0).HandleAnimEvent("Shoot", 0, null);
+        Host.Run(0.2f);
+        Assert.Equal(30, friend.GetBattleUnitData().HP);
+        Assert.Equal(20, zombie.GetBattleUnitData().HP);
+        Assert.Equal(0, Count<Bullet>());
+
+        // A bullet that reaches nothing hides after its 5 seconds.
+        Object.Destroy(zombie.gameObject);
+        player.GetWeaponByIndex(0).HandleAnimEvent("Shoot", 0, null);
+        Host.Run(4.9f);
+        Assert.Equal(1, Count<Bullet>());
+        Host.Run(0.2f);
+        Assert.Equal(0, Count<Bullet>());
     }
 
     private class FloatComparer : System.Collections.Generic.IEqualityComparer<float>
