@@ -223,23 +223,22 @@ namespace UnityEngine
             else obj.destroyed = true;
         }
 
-        internal static Object Clone(Object original, Vector3? position, Quaternion? rotation, Transform parent)
+        internal static Object Clone(Object original, Vector3 position, Quaternion rotation)
         {
-            var source = original is Component c ? c.gameObject : original as GameObject;
-            if (source == null) return (Object)Activator.CreateInstance(original.GetType(), true);
-            var copy = CloneObject(source, parent);
+            var source = original is Component c ? c.gameObject : (GameObject)original;
+            var copy = CloneObject(source);
             copy.name = source.name + "(Clone)";
-            if (position.HasValue) copy.transform.position = position.Value;
-            if (rotation.HasValue) copy.transform.rotation = rotation.Value;
+            copy.transform.position = position;
+            copy.transform.rotation = rotation;
             if (original is Component) return copy.GetComponent(original.GetType());
             return copy;
         }
 
         // Copies the object's tree with each component's fields; references into the copied tree follow it.
-        private static GameObject CloneObject(GameObject source, Transform parent)
+        private static GameObject CloneObject(GameObject source)
         {
             var map = new Dictionary<Object, Object>();
-            var copy = CloneTree(source, parent, map);
+            var copy = CloneTree(source, null, map);
             foreach (var pair in map)
             {
                 if (!(pair.Key is Component from) || from is Transform) continue;

@@ -37,13 +37,8 @@ namespace UnityEngine
 
         private static bool IsMissing(Object obj) => ReferenceEquals(obj, null) || obj.destroyed;
 
-        public static T Instantiate<T>(T original) where T : Object => (T)Host.Clone(original, null, null, null);
-
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
-            (T)Host.Clone(original, position, rotation, null);
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object =>
-            (T)Host.Clone(original, null, null, parent);
+            (T)Host.Clone(original, position, rotation);
 
         public static void Destroy(Object obj) => Host.Destroy(obj, 0f);
 
