@@ -23,8 +23,6 @@ namespace UnityEngine
         /// <summary>Runs once a frame, after Update (where tweens advance).</summary>
         internal static event Action TweenUpdate;
 
-        public static int FrameCount { get; private set; }
-
         /// <summary>Ends every object of the last scene and starts a new, empty one at time 0, with the random numbers from their start.</summary>
         public static void Reset()
         {
@@ -39,7 +37,6 @@ namespace UnityEngine
             Time.time = 0f;
             Time.timeScale = 1f;
             Time.deltaTime = 0f;
-            FrameCount = 0;
             Cursor.lockState = CursorLockMode.None;
             Application.OpenedURLs.Clear();
             Debug.Logs.Clear();
@@ -52,7 +49,6 @@ namespace UnityEngine
         /// <summary>Advances time by delta seconds (scaled by Time.timeScale) and runs one frame.</summary>
         public static void Frame(float delta = 1f / 60f)
         {
-            FrameCount++;
             Time.unscaledDeltaTime = delta;
             Time.deltaTime = delta * Time.timeScale;
             Time.time += Time.deltaTime;
@@ -208,6 +204,7 @@ namespace UnityEngine
                 foreach (var component in go.components.ToList()) DestroyNow(component);
                 go.transform.parent?.children.Remove(go.transform);
                 go.destroyed = true;
+                s_Objects.Remove(go);
             }
             else if (obj is Component component)
             {
@@ -310,10 +307,13 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>The keys the game reads through the legacy Input class.</summary>
     public enum KeyCode
     {
-        None, A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Space, Escape, LeftShift, UpArrow, DownArrow, LeftArrow, RightArrow
+        None,
+        B,
+        X,
+        Z
     }
 
     public static class Input
