@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using AmazingAssets.CurvedWorld;
 using UnityEngine;
-using UnityEngine.InputSystem;
-using UnityEngine.UI;
 
 /// <summary>
 /// The start: loads the launch scene, builds each job's scene objects, plays the devices, runs
@@ -53,10 +49,7 @@ public static class Program
     private static void RoadSide()
     {
         Scene.Launch();
-        var go = new GameObject("RoadSide");
-        go.SetActive(false);
-        var rabbis = Enumerable.Range(0, 4).Select(i => Scene.Child(go, "Rabbi" + i)).ToList();
-        Scene.Set(go.AddComponent<RoadSideThing>(), "allRabbis", rabbis);
+        var (go, rabbis) = Scene.RoadSide(4);
         for (int i = 0; i < 3; i++)
         {
             go.SetActive(true);
@@ -68,16 +61,7 @@ public static class Program
     private static void SpriteMaterials()
     {
         Scene.Launch();
-        var go = new GameObject("Sprites");
-        go.SetActive(false);
-        var own = new Material("Own");
-        var shown = Scene.Child(go, "Shown", typeof(SpriteRenderer)).GetComponent<SpriteRenderer>();
-        var hiddenChild = Scene.Child(go, "Hidden", typeof(SpriteRenderer));
-        hiddenChild.SetActive(false);
-        var hidden = hiddenChild.GetComponent<SpriteRenderer>();
-        shown.material = hidden.material = own;
-        Scene.Set(go.AddComponent<AutoSetMat>(), "targetMat", new Material("Target"));
-        go.SetActive(true);
+        var (shown, hidden) = Scene.Sprites(new Material("Own"), new Material("Target"));
         Host.Frame();
         Console.WriteLine($"[AutoSetMat] active child: {shown.material.name}, inactive child: {hidden.material.name}");
     }
@@ -85,11 +69,7 @@ public static class Program
     private static void CreatorPanel()
     {
         Scene.Launch();
-        var go = new GameObject("Panel");
-        go.SetActive(false);
-        var button = Scene.Child(go, "Button", typeof(Button)).GetComponent<Button>();
-        Scene.Set(go.AddComponent<PelbevexSanLianPanel>(), "button", button);
-        go.SetActive(true);
+        var button = Scene.CreatorPanel();
         Host.Frame();
         button.onClick.Invoke();
         button.onClick.Invoke();
@@ -100,10 +80,7 @@ public static class Program
     {
         Scene.Launch();
         Host.Frame();
-        var world = new GameObject("CurvedWorld");
-        world.SetActive(false);
-        var controller = world.AddComponent<CurvedWorldController>();
-        world.AddComponent<RandomCurveWorld>();
+        var (world, controller) = Scene.CurvedWorld();
         world.SetActive(true);
         for (int second = 0; second <= 40; second += 5)
         {
@@ -118,12 +95,7 @@ public static class Program
     private static void TouchCamera()
     {
         Scene.Launch();
-        var go = new GameObject("CameraInput");
-        go.SetActive(false);
-        var provider = go.AddComponent<TouchCmInputProvider>();
-        var touch = new InputAction("Touch", InputActionType.Value, "<Touchscreen>/primaryTouch/delta");
-        Scene.Set(provider, "touchControl", InputActionReference.Create(touch));
-        go.SetActive(true);
+        var provider = Scene.CameraInput();
         Host.Frame();
         Host.SetValue("<Touchscreen>/primaryTouch/delta", new Vector2(3, -2));
         Console.WriteLine($"[TouchCmInputProvider] no touch: ({provider.GetAxisValue(0)}, {provider.GetAxisValue(1)})");

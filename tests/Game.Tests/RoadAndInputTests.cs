@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using AmazingAssets.CurvedWorld;
 using UnityEngine;
-using UnityEngine.InputSystem;
 using Xunit;
 
 public class RoadAndInputTests
@@ -11,10 +10,8 @@ public class RoadAndInputTests
     {
         Scene.Launch();
         Host.Frame();
-        var world = new GameObject("CurvedWorld");
-        world.SetActive(false);
-        var controller = world.AddComponent<CurvedWorldController>();
-        var random = world.AddComponent<RandomCurveWorld>();
+        var (world, controller) = Scene.CurvedWorld();
+        var random = world.GetComponent<RandomCurveWorld>();
         Scene.Set(random, "minChangeInterval", min);
         Scene.Set(random, "maxChangeInterval", max);
         Scene.Set(random, "transitionDuration", transition);
@@ -59,11 +56,7 @@ public class RoadAndInputTests
     public void TouchOnTheRightHalfGivesTheTouchActionsAxes()
     {
         Scene.Launch();
-        var go = new GameObject("CameraInput");
-        go.SetActive(false);
-        var provider = go.AddComponent<TouchCmInputProvider>();
-        Scene.Set(provider, "touchControl", InputActionReference.Create(new InputAction("Touch", InputActionType.Value, "<Touchscreen>/primaryTouch/delta")));
-        go.SetActive(true);
+        var provider = Scene.CameraInput();
         Host.Frame();
         Host.SetValue("<Touchscreen>/primaryTouch/delta", new Vector2(3, -2));
         Host.SetValue("<Touchscreen>/primaryTouch/position", new Vector2(1500, 500));

@@ -1,6 +1,4 @@
-using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using Xunit;
 
@@ -37,10 +35,7 @@ public class StartTests
     public void RoadSideThingShowsExactlyOneEachTimeItIsEnabled()
     {
         Scene.Launch();
-        var go = new GameObject("RoadSide");
-        go.SetActive(false);
-        var rabbis = Enumerable.Range(0, 3).Select(i => Scene.Child(go, "Rabbi" + i)).ToList();
-        Scene.Set(go.AddComponent<RoadSideThing>(), "allRabbis", rabbis);
+        var (go, rabbis) = Scene.RoadSide(3);
         for (int i = 0; i < 20; i++)
         {
             go.SetActive(true);
@@ -53,17 +48,9 @@ public class StartTests
     public void AutoSetMatSetsOnlyActiveChildrenOnStart()
     {
         Scene.Launch();
-        var go = new GameObject("Sprites");
-        go.SetActive(false);
         var own = new Material("Own");
         var target = new Material("Target");
-        var shown = Scene.Child(go, "Shown", typeof(SpriteRenderer)).GetComponent<SpriteRenderer>();
-        var hiddenChild = Scene.Child(go, "Hidden", typeof(SpriteRenderer));
-        hiddenChild.SetActive(false);
-        var hidden = hiddenChild.GetComponent<SpriteRenderer>();
-        shown.material = hidden.material = own;
-        Scene.Set(go.AddComponent<AutoSetMat>(), "targetMat", target);
-        go.SetActive(true);
+        var (shown, hidden) = Scene.Sprites(own, target);
         Assert.Same(own, shown.material);
         Host.Frame();
         Assert.Same(target, shown.material);
@@ -74,11 +61,7 @@ public class StartTests
     public void EachClickOpensTheCreatorPageOnce()
     {
         Scene.Launch();
-        var go = new GameObject("Panel");
-        go.SetActive(false);
-        var button = Scene.Child(go, "Button", typeof(Button)).GetComponent<Button>();
-        Scene.Set(go.AddComponent<PelbevexSanLianPanel>(), "button", button);
-        go.SetActive(true);
+        var button = Scene.CreatorPanel();
         Host.Frame();
         Assert.Empty(Application.OpenedURLs);
         button.onClick.Invoke();
