@@ -350,6 +350,8 @@ namespace UnityEngine
     public static class Debug
     {
         public static readonly List<string> Logs = new List<string>();
+
+        /// <summary>When set, only errors and exceptions reach the console; every line is kept in Logs.</summary>
         public static bool Quiet { get; set; }
 
         public static void Log(object message) => Write("Log", message);
@@ -361,7 +363,7 @@ namespace UnityEngine
         {
             var line = level + ": " + message;
             Logs.Add(line);
-            if (!Quiet) Console.WriteLine(line);
+            if (!Quiet || level == "Error" || level == "Exception") Console.WriteLine(line);
         }
     }
 }
