@@ -37,6 +37,7 @@ namespace UnityEngine
             Time.time = 0f;
             Time.timeScale = 1f;
             Time.deltaTime = 0f;
+            Time.frameCount = 0;
             Cursor.lockState = CursorLockMode.None;
             Application.OpenedURLs.Clear();
             Debug.Logs.Clear();
@@ -49,6 +50,7 @@ namespace UnityEngine
         /// <summary>Advances time by delta seconds (scaled by Time.timeScale) and runs one frame.</summary>
         public static void Frame(float delta = 1f / 60f)
         {
+            Time.frameCount++;
             Time.unscaledDeltaTime = delta;
             Time.deltaTime = delta * Time.timeScale;
             Time.time += Time.deltaTime;
@@ -281,6 +283,7 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
         public static float timeScale { get; set; } = 1f;
+        public static int frameCount { get; internal set; }
     }
 
     public static class Random

@@ -57,7 +57,7 @@ namespace UnityGameFramework.Runtime
     public sealed class EventComponent : GameFrameworkComponent
     {
         private readonly Dictionary<int, List<EventHandler<GameEventArgs>>> m_Handlers = new Dictionary<int, List<EventHandler<GameEventArgs>>>();
-        private readonly Queue<(object sender, GameEventArgs args)> m_Queue = new Queue<(object, GameEventArgs)>();
+        private readonly Queue<(object sender, GameEventArgs args, int frame)> m_Queue = new Queue<(object, GameEventArgs, int)>();
 
         public void Subscribe(int id, EventHandler<GameEventArgs> handler)
         {
@@ -70,14 +70,13 @@ namespace UnityGameFramework.Runtime
             if (m_Handlers.TryGetValue(id, out var list)) list.Remove(handler);
         }
 
-        public void Fire(object sender, GameEventArgs e) => m_Queue.Enqueue((sender, e));
+        public void Fire(object sender, GameEventArgs e) => m_Queue.Enqueue((sender, e, Time.frameCount));
 
         private void Update()
         {
-            int count = m_Queue.Count;
-            for (int i = 0; i < count; i++)
+            while (m_Queue.Count > 0 && m_Queue.Peek().frame < Time.frameCount)
             {
-                var (sender, args) = m_Queue.Dequeue();
+                var (sender, args, _) = m_Queue.Dequeue();
                 Handle(sender, args);
             }
         }

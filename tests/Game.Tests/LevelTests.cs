@@ -21,7 +21,9 @@ public class LevelTests
         Scene.Level();
         var game = ((ProcedureLevel)GameEntry.Procedure.CurrentProcedure).GetGameBase();
         var player = Object.FindObjectOfType<Player>();
-        Assert.Equal(new Vector3(0, 1, 0), player.EntityData.Position);
+        Assert.Equal(new Vector3(0, 1, 0), player.transform.position);
+        // The shows are told the next frame, and the rider then gets on the car.
+        Host.Frame();
         Assert.Equal(10002, game.Car.GetBattleUnitData().TypeId);
         Assert.Equal(Vector3.zero, game.Car.transform.position);
         Assert.Same(player, game.Player);
