@@ -1,27 +1,22 @@
 using System;
 using System.Linq;
-using GameFramework;
 using GameFramework.ObjectPool;
 using GameMain;
 using Unity.VisualScripting;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityGameFramework.Runtime;
 using GameEntry = GameMain.GameEntry;
 
 /// <summary>Combat's jobs: weapons, damage and death, the kill combo, the car's collisions, magazines and fly texts.</summary>
 public static class Combat
 {
-    private static GameBase s_Game;
-
     /// <summary>A started level, driving at the given speed.</summary>
     public static GameBase Start(float speed)
     {
         Scene.Level();
         Host.Frame();
-        s_Game = ((ProcedureLevel)GameEntry.Procedure.CurrentProcedure).GetGameBase();
-        s_Game.ChunkSpawner.movingSpeed = speed;
-        return s_Game;
+        var game = ((ProcedureLevel)GameEntry.Procedure.CurrentProcedure).GetGameBase();
+        game.ChunkSpawner.movingSpeed = speed;
+        return game;
     }
 
     /// <summary>Shows a battle unit of the type and camp at the position; it is found once shown.</summary>

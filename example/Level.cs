@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using GameMain;
 using UnityEngine;
-using UnityGameFramework.Runtime;
 using GameEntry = GameMain.GameEntry;
 
 /// <summary>The level's jobs: the start, driving, speed lines, the rider's controls and debug entities.</summary>
@@ -64,10 +62,12 @@ public static class Level
         Host.Frame();
         Console.WriteLine($"[player] game end dialog open: cursor {Cursor.lockState}");
 
-        GameEntry.Entity.ShowEntity(GameEntry.Entity.GenerateSerialId(), typeof(Debug3DText), "Prefabs/Entities/Debug3DText", "Debug", 0,
-            new Debug3DTextData(0, 90001, "hello from the road", 1f));
-        GameEntry.Entity.ShowEntity(GameEntry.Entity.GenerateSerialId(), typeof(DebugSphere), "Prefabs/Entities/DebugSphere", "Debug", 0,
-            new DebugSphereData(0, 90002, 1.5f));
+        int textId = GameEntry.Entity.GenerateSerialId();
+        GameEntry.Entity.ShowEntity(textId, typeof(Debug3DText), "Prefabs/Entities/Debug3DText", "Debug", 0,
+            new Debug3DTextData(textId, 90001, "hello from the road", 1f));
+        int sphereId = GameEntry.Entity.GenerateSerialId();
+        GameEntry.Entity.ShowEntity(sphereId, typeof(DebugSphere), "Prefabs/Entities/DebugSphere", "Debug", 0,
+            new DebugSphereData(sphereId, 90002, 1.5f));
         Host.Frame();
         var text = UnityEngine.Object.FindObjectOfType<Debug3DText>();
         Console.WriteLine($"[debug] text shows \"{text.GetComponent<TextMesh>().text}\"; sphere shown: {UnityEngine.Object.FindObjectOfType<DebugSphere>() != null}");
@@ -75,6 +75,5 @@ public static class Level
         Console.WriteLine($"[debug] after 1.2 s: text shown {UnityEngine.Object.FindObjectOfType<Debug3DText>() != null}, sphere shown {UnityEngine.Object.FindObjectOfType<DebugSphere>() != null}");
         Host.Run(0.5f);
         Console.WriteLine($"[debug] after 1.7 s: sphere shown {UnityEngine.Object.FindObjectOfType<DebugSphere>() != null}");
-        Console.WriteLine($"[level] errors logged: {Debug.Logs.Count(l => l.StartsWith("Error") || l.StartsWith("Exception"))}");
     }
 }

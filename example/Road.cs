@@ -22,7 +22,6 @@ public static class Road
         var game = ((ProcedureLevel)GameEntry.Procedure.CurrentProcedure).GetGameBase();
         var car = game.Car;
         int shown = 0, zombies = 0, big = 0;
-        UnityGameFramework.Runtime.EntityComponent entities = GameEntry.Entity;
         GameEntry.Event.Subscribe(UnityGameFramework.Runtime.ShowEntitySuccessEventArgs.EventId, (sender, e) =>
         {
             var unit = ((UnityGameFramework.Runtime.ShowEntitySuccessEventArgs)e).Entity.Logic as BattleUnit;

@@ -55,10 +55,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         private bool m_Active = true;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name, params Type[] componentTypes)
         {
             this.name = name;

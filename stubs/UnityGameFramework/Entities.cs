@@ -23,7 +23,7 @@ namespace UnityGameFramework.Runtime
         {
             Id = entityId;
             EntityAssetName = entityAssetName;
-            Logic = (EntityLogic)(gameObject.GetComponent(entityLogicType) ?? gameObject.AddComponent(entityLogicType));
+            Logic = (EntityLogic)gameObject.AddComponent(entityLogicType);
             Logic.OnInit(userData);
         }
     }

@@ -159,10 +159,12 @@ public class LevelTests
     public void DebugTextAndSphereHideThemselvesAfterTheirDuration()
     {
         StartLevel();
-        GameEntry.Entity.ShowEntity(GameEntry.Entity.GenerateSerialId(), typeof(Debug3DText), "Prefabs/Entities/Debug3DText", "Debug", 0,
-            new Debug3DTextData(0, 90001, "hello", 1f));
-        GameEntry.Entity.ShowEntity(GameEntry.Entity.GenerateSerialId(), typeof(DebugSphere), "Prefabs/Entities/DebugSphere", "Debug", 0,
-            new DebugSphereData(0, 90002));
+        int textId = GameEntry.Entity.GenerateSerialId();
+        GameEntry.Entity.ShowEntity(textId, typeof(Debug3DText), "Prefabs/Entities/Debug3DText", "Debug", 0,
+            new Debug3DTextData(textId, 90001, "hello", 1f));
+        int sphereId = GameEntry.Entity.GenerateSerialId();
+        GameEntry.Entity.ShowEntity(sphereId, typeof(DebugSphere), "Prefabs/Entities/DebugSphere", "Debug", 0,
+            new DebugSphereData(sphereId, 90002));
         Assert.Equal("hello", Object.FindObjectOfType<Debug3DText>().GetComponent<TextMesh>().text);
         Host.Run(0.9f);
         Assert.NotNull(Object.FindObjectOfType<Debug3DText>());
