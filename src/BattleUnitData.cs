@@ -17,6 +17,11 @@ public class BattleUnitData : EntityData
     {
         Camp = camp;
         DRBattleUnit row = GameEntry.DataTable.GetDataTable<DRBattleUnit>().GetDataRow(typeId);
+        if (row == null)
+        {
+            return;
+        }
+
         MaxHP = HP = row.HP;
         IsZombie = row.IsZombie;
         AIData = new AIData(row.AIRadius, row.AttackDistance);

@@ -20,9 +20,16 @@ public class RoadTests
     {
         var spawner = Scene.Road();
         spawner.spawnPoints.Clear();
+        // Before any type unlocks, a successful roll shows nothing and the extra 20101 roll still comes.
+        spawner.spawnPoints.Add(new SpawnData { distance = 500, zombieId = 20003, probability = 1 });
+        spawner.spawnInterval = 0.1f;
+        Host.Run(20f, 0.05f);
+        Assert.Equal(-1, spawner.GetRandomActiveZombieId());
+        Assert.Contains("Error: No entity row for type -1", Debug.Logs);
+        Assert.Contains(ShownUnits(), u => u.GetBattleUnitData().TypeId == 20101);
+        Assert.All(ShownUnits().Where(u => u.GetBattleUnitData().IsZombie), u => Assert.Equal(20101, u.GetBattleUnitData().TypeId));
         spawner.spawnPoints.Add(new SpawnData { distance = 0, zombieId = 20001, probability = 1 });
         spawner.spawnPoints.Add(new SpawnData { distance = 100, zombieId = 20002, probability = 3 });
-        Assert.Equal(-1, spawner.GetRandomActiveZombieId());
         spawner.UpdateActiveZombies(50);
         Assert.All(Enumerable.Range(0, 50), _ => Assert.Equal(20001, spawner.GetRandomActiveZombieId()));
         spawner.UpdateActiveZombies(100);
@@ -77,10 +84,10 @@ public class RoadTests
     {
         Scene.Road();
         var zombie = Combat.ShowUnit(20001, CampType.Enemy, new Vector3(10, 0, 10));
-        var sprite = Scene.Child(zombie.gameObject, "Sprite", typeof(SpriteRenderer));
+        var sprite = zombie.transform.Find("Sprite");
         Host.Frame();
         Host.Frame();
-        Assert.Equal(Quaternion.LookRotation(new Vector3(-10, 0, -10)), sprite.transform.rotation);
+        Assert.Equal(Quaternion.LookRotation(new Vector3(-10, 0, -10)), sprite.rotation);
     }
 
     [Fact]
