@@ -148,13 +148,8 @@ public static class Combat
 
     private static void Leftovers()
     {
-        Start(0f);
-        var gun = new GameObject("Gun");
-        gun.SetActive(false);
-        var mag = Scene.Child(gun, "Mag");
-        mag.transform.position = new Vector3(1, 2, 3);
-        Scene.Set(gun.AddComponent<GunAnimationEvent>(), "mag", mag);
-        gun.SetActive(true);
+        var gun = Start(0f).Player.GetWeaponByIndex(0);
+        // The rider's gun's reload animation calls SpawnMag.
         gun.GetComponent<GunAnimationEvent>().SpawnMag();
         var copy = GameObject.Find("Mag(Clone)");
         Console.WriteLine($"[magazine] SpawnMag: a copy at {copy.transform.position}, scale {copy.transform.localScale}, drag {copy.GetComponent<Rigidbody>().drag}; sound {Played(1)}");

@@ -7,7 +7,7 @@ using GameEntry = GameMain.GameEntry;
 
 /// <summary>
 /// A unit that fights: it shows the weapons its data holds, keeps those attached to it, and counts
-/// as a kill when it dies.
+/// as a kill when it dies if it is a zombie.
 /// </summary>
 public class BattleUnit : TargetableObject
 {
@@ -67,6 +67,6 @@ public class BattleUnit : TargetableObject
     protected override void OnDead(Entity attacker)
     {
         base.OnDead(attacker);
-        GameEntry.Event.Fire(this, BattleUnitDieArgs.Create(1));
+        GameEntry.Event.Fire(this, BattleUnitDieArgs.Create(m_BattleUnitData.IsZombie ? 1 : 0));
     }
 }

@@ -197,7 +197,8 @@ namespace UnityEngine
             {
                 var bounds = collider.bounds;
                 bounds.Expand(radius * 2f);
-                if (!bounds.IntersectRay(ray, out float distance) || distance > maxDistance || distance >= best) continue;
+                // A collider the sphere already overlaps at the start is skipped, as in Unity.
+                if (!bounds.IntersectRay(ray, out float distance) || distance <= 0f || distance > maxDistance || distance >= best) continue;
                 best = distance;
                 hitInfo = new RaycastHit { point = ray.GetPoint(distance), distance = distance, collider = collider };
             }

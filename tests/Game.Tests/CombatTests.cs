@@ -142,6 +142,12 @@ public class CombatTests
         Assert.Equal(1, Count<Bullet>());
         Host.Run(0.2f);
         Assert.Equal(0, Count<Bullet>());
+
+        // A bullet that starts inside the car's box passes the car and hits a grabber inside it.
+        var grabber = Combat.ShowUnit(20001, CampType.Enemy, shootPoint.position + shootPoint.forward * 2);
+        player.GetWeaponByIndex(0).HandleAnimEvent("Shoot", 0, null);
+        Host.Run(0.2f);
+        Assert.Equal(20, grabber.GetBattleUnitData().HP);
     }
 
     private class FloatComparer : System.Collections.Generic.IEqualityComparer<float>
@@ -307,19 +313,16 @@ public class CombatTests
         Assert.False(car.Available);
         Assert.Equal(0.1f, Time.timeScale);
         Assert.Single(Object.FindObjectsOfType<Effect>(), e => e.EntityData.TypeId == EntityExtension.BombEffectTypeId);
+        // The rider's and the car's deaths are no kills.
+        Host.Frame();
+        Assert.Equal(0, Object.FindObjectOfType<ComboComponent>().comboCount);
     }
 
     [Fact]
     public void SpawnMagDropsACopyOfTheMagazine()
     {
-        Combat.Start(0f);
-        var gun = new GameObject("Gun");
-        gun.SetActive(false);
-        var mag = Scene.Child(gun, "Mag");
-        mag.transform.position = new Vector3(1, 2, 3);
-        mag.transform.rotation = Quaternion.Euler(0, 30, 0);
-        Scene.Set(gun.AddComponent<GunAnimationEvent>(), "mag", mag);
-        gun.SetActive(true);
+        var gun = Combat.Start(0f).Player.GetWeaponByIndex(0);
+        var mag = gun.transform.Find("Mag").gameObject;
         gun.GetComponent<GunAnimationEvent>().SpawnMag();
         var copy = GameObject.Find("Mag(Clone)");
         Assert.Equal(mag.transform.position, copy.transform.position);
