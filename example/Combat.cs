@@ -143,7 +143,7 @@ public static class Combat
         barrier.layer = LayerMask.NameToLayer("Obstacle");
         Host.Contact(car.gameObject, "OnCollisionEnter", new Collision(barrier.GetComponent<Collider>()));
         Host.Frame();
-        Console.WriteLine($"[car] an obstacle at speed 30: car shown {car.Available}, rider dead {game.Player.IsDead}, game speed {GameEntry.Base.GameSpeed}, bomb effects {UnityEngine.Object.FindObjectsOfType<Effect>().Count(e => e.EntityData.TypeId == EntityExtension.BombEffectTypeId)}");
+        Console.WriteLine($"[car] an obstacle at speed 30: car shown {car.Available}, rider dead {game.Player.IsDead}, game speed {GameEntry.Base.GameSpeed}, bomb effects {UnityEngine.Object.FindObjectsOfType<Effect>().Count(e => e.EntityData.TypeId == EntityExtension.BombEffectTypeId)}, kills counted {UnityEngine.Object.FindObjectOfType<ComboComponent>().comboCount}");
     }
 
     private static void Leftovers()
