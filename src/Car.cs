@@ -375,14 +375,15 @@ public class Car : BattleUnit
                 
                 //重要:dotween跳跃是通过修改y轴移动到y=0(所以跳跃的终点为y=0)，所以这里需要先关闭重力，跳起之后再开启重力
                 var gravity = rig.useGravity;
-                if (gravity)
+                if (gravity && rig.mass < 500)
                 {
                     rig.useGravity = !rig.useGravity;
                 }
                 
                 
                 // Heavier bodies jump lower: jumpPower 10 on mass 2 gives height 5; bodies of mass
-                // 500 or more are not tweened at all, though speed loss and shake still apply.
+                // 500 or more are not tweened at all and keep their gravity, though speed loss and
+                // shake still apply.
                 float speed = jumpPower/rig.mass;
                 if (rig.mass < 500)
                 {

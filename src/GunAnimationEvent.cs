@@ -8,11 +8,12 @@ public class GunAnimationEvent : MonoBehaviour
 
   public void SpawnMag()
   {
-    // Clones the magazine at its current world pose and adds physics so it falls.
+    // Clones the magazine at its current world pose and adds physics so it falls; the copy is
+    // removed two seconds later.
     var m = GameObject.Instantiate(mag, mag.transform.position, mag.transform.rotation).AddComponent<Rigidbody>();
     m.transform.localScale = Vector3.one*3.34f;
     m.drag = 3;
     SoundExtension.PlaySound(GameEntry.Sound, 30101);
-    Destroy(m,2);
+    Destroy(m.gameObject,2);
   }
 }

@@ -30,9 +30,6 @@ public class PounceTrigger : MonoBehaviour
     if (ani != null && mc != null)
     {
       var ent = ani.GetComponent<GameMain.Entity>();
-      // Every animated mover is attached to the car, whatever its type; the checks below only
-      // decide whether it animates.
-      GameMain.GameEntry.Entity.AttachEntity(ent, carEntity.Entity.Id);
       // Types 20003 and 20004 pounce on non-jump triggers, and 20005 jumps only on jump triggers.
       if(ent.EntityData.TypeId>20005)
       {
@@ -49,6 +46,8 @@ public class PounceTrigger : MonoBehaviour
         return;
       }
 
+      // Only the movers that pass the checks above are attached to the car.
+      GameMain.GameEntry.Entity.AttachEntity(ent, carEntity.Entity.Id);
       ani.GetComponent<Rigidbody>().isKinematic = true;
       mc.enabled = false;
       if (!jumpTrigger)

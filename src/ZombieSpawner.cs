@@ -198,13 +198,15 @@ public class ZombieSpawner : MonoBehaviour
                     return;
                 UpdateActiveZombies(GameBase.Distance);
                 var zombieId = GetRandomActiveZombieId();
-                GameMain.GameEntry.Entity.ShowBattleUnit(new BattleUnitData(
-                    GameMain.GameEntry.Entity.GenerateSerialId(), zombieId, CampType.Enemy)
-                {
-                    Position = transform.position +
-                               Vector3.Scale(UnityEngine.Random.insideUnitSphere, positionRandomizer),
-                    Rotation = Quaternion.Euler(rotation)
-                });
+                // No type is unlocked yet at this distance: only the extra roll below may spawn.
+                if (zombieId != -1)
+                    GameMain.GameEntry.Entity.ShowBattleUnit(new BattleUnitData(
+                        GameMain.GameEntry.Entity.GenerateSerialId(), zombieId, CampType.Enemy)
+                    {
+                        Position = transform.position +
+                                   Vector3.Scale(UnityEngine.Random.insideUnitSphere, positionRandomizer),
+                        Rotation = Quaternion.Euler(rotation)
+                    });
                 // About one successful roll in ten also spawns one extra unit with the fixed type
                 // id.
                 if(UnityEngine.Random.Range(0f, 1f) <= 0.1f)
@@ -244,7 +246,13 @@ public class ZombieSpawner : MonoBehaviour
             // Units that are not zombies keep the physics setup but no movement variables.
             if (entity && !entity.GetBattleUnitData().IsZombie)
                 return;
-            ne.Entity.AddComponent<UpdateSpriteRotation>().Init(this.Player);
+            var spriteRotation = ne.Entity.GetComponent<UpdateSpriteRotation>();
+            if (spriteRotation == null)
+            {
+                spriteRotation = ne.Entity.AddComponent<UpdateSpriteRotation>();
+            }
+
+            spriteRotation.Init(this.Player);
             var variables = ne.Entity.GetComponent<Variables>();
             if (variables == null)
             {

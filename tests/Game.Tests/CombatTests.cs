@@ -299,6 +299,7 @@ public class CombatTests
         Assert.True(light.transform.position.y > 0.5f);
         Assert.False(light.GetComponent<Rigidbody>().useGravity);
         Assert.Equal(Vector3.zero, heavy.transform.position);
+        Assert.True(heavy.GetComponent<Rigidbody>().useGravity);
         Host.Run(0.6f);
         Assert.True(light.GetComponent<Rigidbody>().useGravity);
         Assert.Equal(0f, light.transform.position.y, 3);
@@ -331,6 +332,8 @@ public class CombatTests
         Assert.Equal(3f, copy.GetComponent<Rigidbody>().drag);
         Assert.Null(mag.GetComponent<Rigidbody>());
         Assert.Equal("Sounds/mag_drop", GameEntry.Sound.played.Last().assetName);
+        Host.Run(2.1f);
+        Assert.Null(GameObject.Find("Mag(Clone)"));
     }
 
     [Fact]

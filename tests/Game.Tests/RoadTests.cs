@@ -25,7 +25,7 @@ public class RoadTests
         spawner.spawnInterval = 0.1f;
         Host.Run(20f, 0.05f);
         Assert.Equal(-1, spawner.GetRandomActiveZombieId());
-        Assert.Contains("Error: No entity row for type -1", Debug.Logs);
+        Assert.DoesNotContain("Error: No entity row for type -1", Debug.Logs);
         Assert.Contains(ShownUnits(), u => u.GetBattleUnitData().TypeId == 20101);
         Assert.All(ShownUnits().Where(u => u.GetBattleUnitData().IsZombie), u => Assert.Equal(20101, u.GetBattleUnitData().TypeId));
         spawner.spawnPoints.Add(new SpawnData { distance = 0, zombieId = 20001, probability = 1 });
@@ -68,7 +68,10 @@ public class RoadTests
         var body = zombie.GetComponent<Rigidbody>();
         Assert.Equal(RigidbodyConstraints.FreezeRotation, body.constraints);
         Assert.Equal(CollisionDetectionMode.ContinuousDynamic, body.collisionDetectionMode);
-        Assert.NotNull(zombie.GetComponent<UpdateSpriteRotation>());
+        // A pooled zombie shown again keeps its one sprite rotation.
+        GameEntry.Event.Fire(spawner, ShowEntitySuccessEventArgs.Create(zombie.Entity, typeof(BattleUnit), zombie.GetBattleUnitData()));
+        Host.Frame();
+        Assert.Single(zombie.gameObject.GetComponents<UpdateSpriteRotation>());
         var declarations = zombie.GetComponent<Variables>().declarations;
         Assert.Equal(Vector3.back, declarations.Get("MoveDirection"));
         Assert.InRange((float)declarations.Get("MoveSpeed"), 13f, 15f);
@@ -160,23 +163,24 @@ public class RoadTests
 
         (zombie, car) = Pouncer(20005);
         Enter(car, "PounceTriggerLeft", zombie);
-        Assert.Same(car.transform, zombie.transform.parent);
+        Assert.NotSame(car.transform, zombie.transform.parent);
         Assert.True(zombie.GetComponent<MoveByChunkSpeed>().enabled);
         Enter(car, "JumpTriggerLeft", zombie);
         Assert.False(zombie.GetComponent<MoveByChunkSpeed>().enabled);
         (name, args) = zombie.GetComponent<StateMachine>().received.Single();
         Assert.Equal("Jump", name);
+        Assert.Same(car.transform, zombie.transform.parent);
         Assert.Equal(new Vector3(-1.5f, 1, 1), (Vector3)args[0]);
     }
 
     [Fact]
-    public void OtherMoversAreOnlyAttached()
+    public void OtherMoversAreNotAttached()
     {
         foreach (var (type, trigger) in new[] { (20101, "PounceTriggerLeft"), (20001, "PounceTriggerLeft"), (20003, "JumpTriggerLeft") })
         {
             var (zombie, car) = Pouncer(type);
             Enter(car, trigger, zombie);
-            Assert.Same(car.transform, zombie.transform.parent);
+            Assert.Equal(type == 20003, car.transform == zombie.transform.parent);
             Assert.Empty(zombie.GetComponent<StateMachine>().received);
             Assert.Equal(type == 20003, zombie.GetComponent<Rigidbody>().isKinematic);
         }
