@@ -88,7 +88,13 @@ public class RoadObstacles : MonoBehaviour
                         int randomRoadPosZ = UnityEngine.Random.Range(-10, 10);
                         entity.transform.localPosition =
                             transform.position + new Vector3(randomRoadPosX, 0, randomRoadPosZ);
-                        entity.gameObject.AddComponent<MoveByChunkSpeed>().Init(entity, chunkSpawner);
+                        var mover = entity.gameObject.GetComponent<MoveByChunkSpeed>();
+                        if (mover == null)
+                        {
+                            mover = entity.gameObject.AddComponent<MoveByChunkSpeed>();
+                        }
+
+                        mover.Init(entity, chunkSpawner);
                         // Set only once the entity is shown, so a show that never finishes leaves
                         // the old id or zero.
                         lastEntitySerialId = entity.Id;

@@ -134,6 +134,9 @@ public class RoadTests
         float z = obstacle.transform.position.z;
         Host.Run(0.5f);
         Assert.Equal(z - 20f, obstacle.transform.position.z, 1);
+        // A pooled obstacle shown again keeps its one mover.
+        obstacle.GetBattleUnitData().OnShowCallBack(obstacle);
+        Assert.Single(obstacle.gameObject.GetComponents<MoveByChunkSpeed>());
     }
 
     private static (BattleUnit zombie, Car car) Pouncer(int typeId)
