@@ -137,6 +137,11 @@ public static class Combat
         Console.WriteLine($"[car] a zombie hit at speed 30: it flies to {zombie.transform.position}, gravity {zombie.GetComponent<Rigidbody>().useGravity}");
         Host.Run(0.6f);
         Console.WriteLine($"[car] after the jump: it lands at {zombie.transform.position}, gravity {zombie.GetComponent<Rigidbody>().useGravity}");
+        var brute = new GameObject("Brute", typeof(BoxCollider), typeof(Rigidbody)) { layer = LayerMask.NameToLayer("ZombieRb") };
+        brute.GetComponent<Rigidbody>().mass = 500;
+        Host.Contact(car.gameObject, "OnCollisionEnter", new Collision(brute.GetComponent<Collider>()));
+        Host.Run(1.1f);
+        Console.WriteLine($"[car] a zombie of mass 500 hit: it stays at {brute.transform.position}, gravity {brute.GetComponent<Rigidbody>().useGravity}");
 
         var road = new GameObject("Road");
         var barrier = Scene.Child(road, "Barrier", typeof(BoxCollider));
@@ -153,6 +158,8 @@ public static class Combat
         gun.GetComponent<GunAnimationEvent>().SpawnMag();
         var copy = GameObject.Find("Mag(Clone)");
         Console.WriteLine($"[magazine] SpawnMag: a copy at {copy.transform.position}, scale {copy.transform.localScale}, drag {copy.GetComponent<Rigidbody>().drag}; sound {Played(1)}");
+        Host.Run(2.1f);
+        Console.WriteLine($"[magazine] 2 s later: the copy is gone {GameObject.Find("Mag(Clone)") == null}");
 
         var text = new GameObject("FlyText", typeof(FlyTextUI));
         var pool = new ObjectPool<FlyTextUIObject>();
