@@ -116,116 +116,114 @@ public class Car : BattleUnit
 
     private void Update()
     {
+        roadSide = false;
+        var inputDirection = playerInputActions.Player.Move.ReadValue<Vector2>();
+        var moveDirection = Quaternion.Euler(0, inputDirection.x * turnAngle, 0);
+        var targetInertiaDirection = Quaternion.Euler(0, 0, inputDirection.x * -turnAngle);
+        if (inertiaRigHandler != null)
+            inertiaRigHandler.transform.localRotation = Quaternion.Slerp(inertiaRigHandler.transform.localRotation,
+                targetInertiaDirection, lerpValue * Time.deltaTime * (inputDirection.x == 0 ? 5 : 1));
+
+        // Cosine of the steering yaw shrinks lateral speed as the car turns harder: straight
+        // gives 0.4, a 45 degree turn about 0.34, so moveSpeed is movingSpeed times 0.51 to
+        // 0.6.
+        var scaleFactor = 0.2f + 0.2f * Mathf.Cos(moveDirection.eulerAngles.y * Mathf.Deg2Rad);
+        var moveSpeed = gameBase.ChunkSpawner.movingSpeed * scaleFactor * 1.5f;
+        var bendRateExtra = gameBase.ChunkSpawner.movingSpeed / MaxCarSpeed;
+        var bendHorizontalSize = gameBase.CurvedWorldController.bendHorizontalSize;
+        // Sideways drift is steering minus a pull that grows with speed and the horizontal
+        // bend, plus any bounce offset; at MaxCarSpeed the pull is bendHorizontalSize times
+        // bendRate per second.
+        var curX = transform.position.x +
+                   (inputDirection.x * moveSpeed - gameBase.ChunkSpawner.movingSpeed / MaxCarSpeed *
+                       bendHorizontalSize *
+                       bendRate + bounceXSpeed) * Time.deltaTime;
+        //限制汽车的横向范围
+        if (curX < -RoadWidth)
         {
-            roadSide = false;
-            var inputDirection = (Vector2)playerInputActions.Player.Move.ReadValue<Vector2>();
-            var moveDirection = Quaternion.Euler(0, (float)inputDirection.x * turnAngle, 0);
-            var targetInertiaDirection = Quaternion.Euler(0, 0, (float)inputDirection.x * -turnAngle);
-            if (inertiaRigHandler != null)
-                inertiaRigHandler.transform.localRotation = Quaternion.Slerp(inertiaRigHandler.transform.localRotation,
-                    targetInertiaDirection, lerpValue * Time.deltaTime * (inputDirection.x == 0 ? 5 : 1));
+            //先把横向位置约束，再禁止转弯来保证方向不受影响
+            curX = -RoadWidth;
+            // At the road edge the target heading is the current rotation, so steering into
+            // the edge cannot turn the car further.
+            moveDirection = transform.rotation;
+            // Scraping the edge costs CarSpeedToReduceOnCollide per second, scaled by frame
+            // time, for as long as the car stays pinned.
+            this.BoostSpeed(-CarSpeedToReduceOnCollide * Time.deltaTime);
 
-            // Cosine of the steering yaw shrinks lateral speed as the car turns harder: straight
-            // gives 0.4, a 45 degree turn about 0.34, so moveSpeed is movingSpeed times 0.51 to
-            // 0.6.
-            var scaleFactor = 0.2f + 0.2f * Mathf.Cos(moveDirection.eulerAngles.y * Mathf.Deg2Rad);
-            var moveSpeed = gameBase.ChunkSpawner.movingSpeed * scaleFactor * 1.5f;
-            var bendRateExtra = gameBase.ChunkSpawner.movingSpeed / MaxCarSpeed;
-            var bendHorizontalSize = gameBase.CurvedWorldController.bendHorizontalSize;
-            // Sideways drift is steering minus a pull that grows with speed and the horizontal
-            // bend, plus any bounce offset; at MaxCarSpeed the pull is bendHorizontalSize times
-            // bendRate per second.
-            var curX = transform.position.x +
-                       (inputDirection.x * moveSpeed - gameBase.ChunkSpawner.movingSpeed / MaxCarSpeed *
-                           bendHorizontalSize *
-                           bendRate + bounceXSpeed) * Time.deltaTime;
-            //限制汽车的横向范围
-            if (curX < -RoadWidth)
+            roadSide = true;
+        }
+
+        if (curX > RoadWidth)
+        {
+            curX = RoadWidth;
+            moveDirection = transform.rotation;
+            this.BoostSpeed(-CarSpeedToReduceOnCollide * Time.deltaTime);
+
+            roadSide = true;
+        }
+
+        //平滑最终朝向的旋转
+        transform.rotation = Quaternion.Slerp(transform.rotation, moveDirection * bounceRotation,
+            lerpValue * Time.deltaTime * (inputDirection.x == 0 ? 5 : 1));
+        transform.position = new Vector3(curX, transform.position.y, transform.position.z);
+        var steeringWheelTargetRotation =
+            sterringWhellOriginRotation * Quaternion.Euler(0f, 90f * inputDirection.x, 0f);
+        steeringWheelPivot.transform.localRotation = Quaternion.Slerp(steeringWheelPivot.localRotation,
+            steeringWheelTargetRotation, 5f * Time.deltaTime);
+        if (playerInputActions.Player.Brake.IsPressed())
+        {
+            this.BoostSpeed(-CarDecelerateSpeed * Time.deltaTime);
+            // The brake sound is silenced once speed falls to 1 or below so braking at a
+            // standstill stays quiet.
+            if (this.ChunkSpawner.movingSpeed > 1)
             {
-                //先把横向位置约束，再禁止转弯来保证方向不受影响
-                curX = -RoadWidth;
-                // At the road edge the target heading is the current rotation, so steering into
-                // the edge cannot turn the car further.
-                moveDirection = transform.rotation;
-                // Scraping the edge costs CarSpeedToReduceOnCollide per second, scaled by frame
-                // time, for as long as the car stays pinned.
-                this.BoostSpeed(-CarSpeedToReduceOnCollide * Time.deltaTime);
-
-                roadSide = true;
-            }
-
-            if (curX > RoadWidth)
-            {
-                curX = RoadWidth;
-                moveDirection = transform.rotation;
-                this.BoostSpeed(-CarSpeedToReduceOnCollide * Time.deltaTime);
-
-                roadSide = true;
-            }
-
-            //平滑最终朝向的旋转
-            transform.rotation = Quaternion.Slerp(transform.rotation, moveDirection * bounceRotation,
-                lerpValue * Time.deltaTime * (inputDirection.x == 0 ? 5 : 1));
-            transform.position = new Vector3(curX, transform.position.y, transform.position.z);
-            var steeringWheelTargetRotation =
-                sterringWhellOriginRotation * Quaternion.Euler(0f, 90f * inputDirection.x, 0f);
-            steeringWheelPivot.transform.localRotation = Quaternion.Slerp(steeringWheelPivot.localRotation,
-                steeringWheelTargetRotation, 5f * Time.deltaTime);
-            if (playerInputActions.Player.Brake.IsPressed())
-            {
-                this.BoostSpeed(-CarDecelerateSpeed * Time.deltaTime);
-                // The brake sound is silenced once speed falls to 1 or below so braking at a
-                // standstill stays quiet.
-                if (this.ChunkSpawner.movingSpeed > 1)
-                {
-                    this.brakeAudioSource.enabled = true;
-                }
-                else
-                {
-                    this.brakeAudioSource.enabled = false;
-                }
-
-                this.normalAudioSource.enabled = false;
+                this.brakeAudioSource.enabled = true;
             }
             else
             {
-                if (roadSide)
-                {
-                    this.roadSideAudioSource.enabled = true;
-                }
-                else
-                {
-                    this.normalAudioSource.enabled = true;
-                    this.roadSideAudioSource.enabled = false;
-                }
-
-
-                // The brake sound also plays while cornering, once the normalized yaw passes 13
-                // degrees either way.
-                if (Mathf.Abs(this.NormalizeAngle(this.transform.eulerAngles.y)) > 13)
-                {
-                    this.brakeAudioSource.enabled = true;
-                }
-                else
-                {
-                    this.brakeAudioSource.enabled = false;
-                }
-
-
-                // Speed changes are not applied here; they go out as an event with the boost flag,
-                // and the handler owns the clamping.
-                this.BoostSpeed(CarAccelerateSpeed * Time.deltaTime, playerInputActions.Player.Shift.IsPressed());
+                this.brakeAudioSource.enabled = false;
             }
 
-            // Score grows at a tenth of distance: at speed 30 for one second, distance rises 30
-            // and score 3.
-            this.gameBase.Score += this.gameBase.ChunkSpawner.movingSpeed / 10 * Time.deltaTime;
-            this.gameBase.Distance += this.gameBase.ChunkSpawner.movingSpeed * Time.deltaTime;
-
-            // Keeps the rider's left hand on the wheel after the wheel rotated this frame.
-            player.leftHandIKTarget.position = steeringWheelTarget.position;
-            player.leftHandIKTarget.rotation = steeringWheelTarget.rotation;
+            this.normalAudioSource.enabled = false;
         }
+        else
+        {
+            if (roadSide)
+            {
+                this.roadSideAudioSource.enabled = true;
+            }
+            else
+            {
+                this.normalAudioSource.enabled = true;
+                this.roadSideAudioSource.enabled = false;
+            }
+
+
+            // The brake sound also plays while cornering, once the normalized yaw passes 13
+            // degrees either way.
+            if (Mathf.Abs(this.NormalizeAngle(this.transform.eulerAngles.y)) > 13)
+            {
+                this.brakeAudioSource.enabled = true;
+            }
+            else
+            {
+                this.brakeAudioSource.enabled = false;
+            }
+
+
+            // Speed changes are not applied here; they go out as an event with the boost flag,
+            // and the handler owns the clamping.
+            this.BoostSpeed(CarAccelerateSpeed * Time.deltaTime, playerInputActions.Player.Shift.IsPressed());
+        }
+
+        // Score grows at a tenth of distance: at speed 30 for one second, distance rises 30
+        // and score 3.
+        this.gameBase.Score += this.gameBase.ChunkSpawner.movingSpeed / 10 * Time.deltaTime;
+        this.gameBase.Distance += this.gameBase.ChunkSpawner.movingSpeed * Time.deltaTime;
+
+        // Keeps the rider's left hand on the wheel after the wheel rotated this frame.
+        player.leftHandIKTarget.position = steeringWheelTarget.position;
+        player.leftHandIKTarget.rotation = steeringWheelTarget.rotation;
     }
 
     /// <summary>
@@ -387,14 +385,14 @@ public class Car : BattleUnit
                 float speed = jumpPower/rig.mass;
                 if (rig.mass < 500)
                 {
-                    var bounceSequence = collision.gameObject.transform.DOJump(
+                    collision.gameObject.transform.DOJump(
                             collision.transform.position + knockbackDir * impactForce, speed, numJumps, duration)
                         .SetEase(Ease.OutQuint).OnComplete(() =>
                         {
                             // Restores the gravity setting saved before the jump.
                             rig.useGravity = gravity;
                             
-                        }); ;
+                        });
                 }
 
                 GameEntry.CameraShake.ShakeCamera(10,5,0.3f);

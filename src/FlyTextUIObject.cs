@@ -5,11 +5,11 @@ public class FlyTextUIObject : ObjectBase
 {
     public static FlyTextUIObject Create(object target)
     {
-        FlyTextUIObject ypIconCellObject = ReferencePool.Acquire<FlyTextUIObject>();
+        FlyTextUIObject flyTextUIObject = ReferencePool.Acquire<FlyTextUIObject>();
 
-        ypIconCellObject.Initialize(target);
+        flyTextUIObject.Initialize(target);
 
-        return ypIconCellObject;
+        return flyTextUIObject;
     }
 
     /// <summary>

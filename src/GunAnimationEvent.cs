@@ -13,7 +13,7 @@ public class GunAnimationEvent : MonoBehaviour
     var m = GameObject.Instantiate(mag, mag.transform.position, mag.transform.rotation).AddComponent<Rigidbody>();
     m.transform.localScale = Vector3.one*3.34f;
     m.drag = 3;
-    SoundExtension.PlaySound(GameEntry.Sound, 30101);
+    GameEntry.Sound.PlaySound(30101);
     Destroy(m.gameObject,2);
   }
 }

@@ -46,8 +46,6 @@ public class LaserWeaponAttack : WeaponAttack
             if (sd != null)
             {
                 Vector3 hitPoint = sd.Position;
-                var target = sd.Target;
-                var hitCollider = sd.HitCollider;
 
                 GameEntry.Entity.ShowBullet(new BulletData(GameEntry.Entity.GenerateSerialId(), wd.BulletId, wd.OwnerId, wd.OwnerCamp, wd.Attack, wd.BulletSpeed, 0.5f, userData)
                 {

@@ -62,7 +62,6 @@ public class Player : BattleUnit
     private void OnEnable()
     {
         playerInputActions.Enable();
-        var mainMenuForm = GameEntry.UI;
         Cursor.lockState = CursorLockMode.Locked;
 
         GameEntry.Event.Subscribe(OpenUIFormSuccessEventArgs.EventId, OpenUIFormSuccess);
@@ -204,7 +203,7 @@ public class Player : BattleUnit
             this.rightHandIKTarget.position = Vector3.Lerp(this.rightHandIKTarget.position, centerWorldPoint,
                 30f * Time.deltaTime);
             this.rightHandIKTarget.rotation =
-                rightHandTransform.parent.rotation * Quaternion.Euler(0, 0f - 70f, 0);
+                rightHandTransform.parent.rotation * Quaternion.Euler(0, -70f, 0);
         }
 
         if (Input.GetKeyDown(KeyCode.Z))
@@ -228,90 +227,86 @@ public class Player : BattleUnit
 
     public void ChangeWeapon(int typeId)
     {
+        GameEntry.Sound.PlaySound(20004);
+        // 将当前武器隐藏（回收）
+        for (int i = m_Weapons.Count - 1; i >= 0; --i)
         {
-            GameEntry.Sound.PlaySound(20004);
-            // 将当前武器隐藏（回收）
-            for (int i = m_Weapons.Count - 1; i >= 0; --i)
-            {
-                var weapon = m_Weapons[i];
-                GameEntry.Entity.HideEntity(weapon.Entity);
-            }
-
-            base.GetBattleUnitData().ClearAllWeaponData();
-            m_Weapons.Clear();
-
-            // 创建新的武器
-            WeaponData newGunData = new WeaponData(GameEntry.Entity.GenerateSerialId(), typeId,
-                this.Id, this.GetCamp(), 0);
-            base.GetBattleUnitData().AttachWeaponData(newGunData);
-
-            // The new weapon arrives through OnAttached, which sets gun.
-            GameEntry.Entity.ShowWeapon(newGunData);
+            var weapon = m_Weapons[i];
+            GameEntry.Entity.HideEntity(weapon.Entity);
         }
+
+        base.GetBattleUnitData().ClearAllWeaponData();
+        m_Weapons.Clear();
+
+        // 创建新的武器
+        WeaponData newGunData = new WeaponData(GameEntry.Entity.GenerateSerialId(), typeId,
+            this.Id, this.GetCamp(), 0);
+        base.GetBattleUnitData().AttachWeaponData(newGunData);
+
+        // The new weapon arrives through OnAttached, which sets gun.
+        GameEntry.Entity.ShowWeapon(newGunData);
     }
 
     public void FireAnimEvent(int playIKAnim)
     {
+        if (m_Weapons.Count == 0)
         {
-            if (m_Weapons.Count == 0)
+            return;
+        }
+
+        //只上报第一把枪，暂时其实只会有一把
+        var weapon = this.GetWeaponByIndex(0);
+        if (weapon != null)
+        {
+            if (playIKAnim > 0)
             {
-                return;
+                // IK aim is paused during the recoil tween and restored when it completes.
+                this.controlIK = false;
+                Sequence s = DOTween.Sequence();
+
+                var originPos = rightHandIKTarget.position;
+                rightHandIKTarget.position = rightHandTransform.position;
+                var targetPos = rightHandIKTarget.localPosition +
+                                rightHandIKTarget.InverseTransformDirection(rightHandTransform.up) * 0.3f +
+                                rightHandIKTarget.InverseTransformDirection(rightHandTransform.forward) * -0.3f +
+                                rightHandIKTarget.InverseTransformDirection(rightHandTransform.right) * -0.1f;
+                s.Append(rightHandIKTarget.DOLocalMove(targetPos, 0.1f).SetEase(Ease.Linear));
+                s.Join(rightHandIKTarget.DORotate(new Vector3(90, 0, 0), 0.1f, RotateMode.LocalAxisAdd)
+                    .SetEase(Ease.Linear));
+                // The second half moves back to the saved world position and undoes the 90
+                // degree roll.
+                s.Append(rightHandIKTarget.DOMove(originPos, 0.2f).SetEase(Ease.Linear));
+                s.Join(rightHandIKTarget.DORotate(new Vector3(-90, 0, 0), 0.2f, RotateMode.LocalAxisAdd)
+                    .SetEase(Ease.Linear));
+
+                s.OnComplete(() => { controlIK = true; });
             }
 
-            //只上报第一把枪，暂时其实只会有一把
-            var weapon = this.GetWeaponByIndex(0);
-            if (weapon != null)
+            float distance = 300;
+            Ray ray = new Ray(MainCam.transform.position, MainCam.transform.forward);
+            var carLayer = LayerMask.NameToLayer("Car");
+            var pounceTriggerLayer = LayerMask.NameToLayer("PounceTrigger");
+            var bulletLayer = LayerMask.NameToLayer("Bullet");
+            var ragdollLayer = LayerMask.NameToLayer("Ragdoll");
+            var groundLayer = LayerMask.NameToLayer("Ground");
+            var zombieRigidbodyLayer = LayerMask.NameToLayer("ZombieRb");
+            // Casts through everything except the car, triggers, bullets, ragdolls, ground and
+            // zombie rigidbodies.
+            int hitLayerMask = ~((1 << carLayer) | (1 << pounceTriggerLayer) | (1 << bulletLayer) |
+                                 (1 << ragdollLayer) | (1 << groundLayer) | (1 << zombieRigidbodyLayer));
+            var radius = 0.2f;
+            if (Physics.SphereCast(ray, radius, out RaycastHit hit, distance, hitLayerMask))
             {
-                if (playIKAnim > 0)
-                {
-                    // IK aim is paused during the recoil tween and restored when it completes.
-                    this.controlIK = false;
-                    Sequence s = DOTween.Sequence();
-
-                    var originPos = rightHandIKTarget.position;
-                    rightHandIKTarget.position = rightHandTransform.position;
-                    var targetPos = rightHandIKTarget.localPosition +
-                                    rightHandIKTarget.InverseTransformDirection(rightHandTransform.up) * 0.3f +
-                                    rightHandIKTarget.InverseTransformDirection(rightHandTransform.forward) * -0.3f +
-                                    rightHandIKTarget.InverseTransformDirection(rightHandTransform.right) * -0.1f;
-                    s.Append(rightHandIKTarget.DOLocalMove(targetPos, 0.1f).SetEase(Ease.Linear));
-                    s.Join(rightHandIKTarget.DORotate(new Vector3(90, 0, 0), 0.1f, RotateMode.LocalAxisAdd)
-                        .SetEase(Ease.Linear));
-                    // The second half moves back to the saved world position and undoes the 90
-                    // degree roll.
-                    s.Append(rightHandIKTarget.DOMove(originPos, 0.2f).SetEase(Ease.Linear));
-                    s.Join(rightHandIKTarget.DORotate(new Vector3(-90, 0, 0), 0.2f, RotateMode.LocalAxisAdd)
-                        .SetEase(Ease.Linear));
-
-                    s.OnComplete(() => { controlIK = true; });
-                }
-
-                float distance = 300;
-                Ray ray = new Ray(MainCam.transform.position, MainCam.transform.forward);
-                var carLayer = LayerMask.NameToLayer("Car");
-                var pounceTriggerLayer = LayerMask.NameToLayer("PounceTrigger");
-                var bulletLayer = LayerMask.NameToLayer("Bullet");
-                var ragdollLayer = LayerMask.NameToLayer("Ragdoll");
-                var groundLayer = LayerMask.NameToLayer("Ground");
-                var zombieRigidbodyLayer = LayerMask.NameToLayer("ZombieRb");
-                // Casts through everything except the car, triggers, bullets, ragdolls, ground and
-                // zombie rigidbodies.
-                int hitLayerMask = ~((1 << carLayer) | (1 << pounceTriggerLayer) | (1 << bulletLayer) |
-                                     (1 << ragdollLayer) | (1 << groundLayer) | (1 << zombieRigidbodyLayer));
-                var radius = 0.2f;
-                if (Physics.SphereCast(ray, radius, out RaycastHit hit, distance, hitLayerMask))
-                {
-                    var target = hit.transform.GetComponentInParent<TargetableObject>();
-                    weapon.HandleAnimEvent("Shoot", 1, new ShotData(hit.point, target,
-                        target == null ? null : hit.collider));
-                }
-                else //虚空射击也算，为了不用留子弹，虽然一般情况下会射中
-                {
-                    // A miss still reports a shot 100 units ahead of the camera, so ammo is spent
-                    // either way.
-                    weapon.HandleAnimEvent("Shoot", 1,
-                        new ShotData(MainCam.transform.TransformPoint(0, 0, 100f), null, null));
-                }
+                var target = hit.transform.GetComponentInParent<TargetableObject>();
+                weapon.HandleAnimEvent("Shoot", 1, new ShotData(hit.point, target,
+                    target == null ? null : hit.collider));
+            }
+            else //虚空射击也算，为了不用留子弹，虽然一般情况下会射中
+            {
+                // A miss still reports a shot 100 units ahead of the camera, so ammo is spent
+                // either way.
+                weapon.HandleAnimEvent("Shoot", 1,
+                    new ShotData(MainCam.transform.TransformPoint(0, 0, 100f), null, null));
             }
         }
     }
